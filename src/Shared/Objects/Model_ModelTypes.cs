@@ -1,0 +1,10 @@
+using System;
+namespace Models.Enum
+{
+    public enum ModelType
+    {
+        ModelSmall, 
+        ModelMedium, 
+        ModelLarge
+    }
+}

@@ -1,0 +1,11 @@
+namespace Models.Enum
+{
+    public enum LogType
+    {
+        LoggingDebug, 
+        LoggingCritical, 
+        LoggingInformational,
+        LoggingFound,
+        LoggingSetup
+    }
+}
