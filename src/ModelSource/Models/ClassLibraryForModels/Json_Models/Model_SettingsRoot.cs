@@ -5,7 +5,7 @@ namespace Models.Configuration
     public class SettingsRoot
     {
         [JsonPropertyName("LabelItems")]
-        public List<LabelItem> LabelItems { get; set; } = new List<LabelItem>();
+        public List<ClassificationLabel> LabelItems { get; set; } = new List<ClassificationLabel>();
 
         [JsonPropertyName("FilePaths")]
         public List<FilePathSettings> FilePaths { get; set; } = new List<FilePathSettings>();
